@@ -9,10 +9,10 @@ namespace ZALVOTRO.Shared
         /// Every value passed needs a [Display] attribute, or GetCustomAttribute returns null and
         /// this throws.
         /// </summary>
-        public static string GetDisplayName(this Enum enumValue)
+        public static string GetDisplayName(this System.Enum enumValue)
         {
             return enumValue.GetType().GetMember(enumValue.ToString()).First().GetCustomAttribute<DisplayAttribute>().GetName();
-        } public static int GetIntValue(this Enum enumValue)
+        } public static int GetIntValue(this System.Enum enumValue)
         {
             return Convert.ToInt32(enumValue);
         }

@@ -4,6 +4,35 @@
 using grpc = global::Grpc.Core;
 
 namespace ZALVOTRO.Shared.gRPCService {
+  /// <summary>Holder for reflection information generated from Protos/GuideService.proto</summary>
+  public static partial class GuideServiceReflection {
+
+    #region Descriptor
+    /// <summary>File descriptor for Protos/GuideService.proto</summary>
+    public static Google.Protobuf.Reflection.FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static Google.Protobuf.Reflection.FileDescriptor descriptor;
+
+    static GuideServiceReflection() {
+      byte[] descriptorData = System.Convert.FromBase64String(
+          string.Concat(
+            "ChlQcm90b3MvR3VpZGVTZXJ2aWNlLnByb3RvEgtnUlBDU2VydmljZRoSUHJv",
+            "dG9zL0d1aWRlLnByb3RvIkcKFUd1aWRlVG9waWNSZXNwb25lTGlzdBIuCgtn",
+            "dWlkZVRvcGljcxgBIAMoCzIZLmdSUENTZXJ2aWNlLkd1aWRlVG9waWNWMiIc",
+            "CgxSZXF1ZXN0R3VpZGUSDAoEc2x1ZxgBIAEoCUIeqgIbWkFMVk9UUk8uU2hh",
+            "cmVkLmdSUENTZXJ2aWNlYgZwcm90bzM="));
+      descriptor = Google.Protobuf.Reflection.FileDescriptor.FromGeneratedCode(descriptorData,
+          new Google.Protobuf.Reflection.FileDescriptor[] { ZALVOTRO.Shared.gRPCService.GuideReflection.Descriptor, },
+          new Google.Protobuf.Reflection.GeneratedClrTypeInfo(null, null, new Google.Protobuf.Reflection.GeneratedClrTypeInfo[] {
+            new Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(ZALVOTRO.Shared.gRPCService.GuideTopicResponeList), ZALVOTRO.Shared.gRPCService.GuideTopicResponeList.Parser, new[]{ "GuideTopics" }, null, null, null, null),
+            new Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(ZALVOTRO.Shared.gRPCService.RequestGuide), ZALVOTRO.Shared.gRPCService.RequestGuide.Parser, new[]{ "Slug" }, null, null, null, null)
+          }));
+    }
+    #endregion
+
+  }
+
   public sealed class GuideTopicResponeList : Google.Protobuf.IMessage<GuideTopicResponeList>, Google.Protobuf.IMessage, System.IEquatable<GuideTopicResponeList>, Google.Protobuf.IDeepCloneable<GuideTopicResponeList>, Google.Protobuf.IBufferMessage {
     private static readonly Google.Protobuf.MessageParser<GuideTopicResponeList> _parser = new Google.Protobuf.MessageParser<GuideTopicResponeList>(() => new GuideTopicResponeList());
     private Google.Protobuf.UnknownFieldSet _unknownFields;

@@ -1,0 +1,8 @@
+namespace ZALVOTRO.Shared;
+
+/// <summary>
+/// The blog comment.
+/// </summary>
+public class BlogComment
+{
+}

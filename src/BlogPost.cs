@@ -1,0 +1,8 @@
+namespace ZALVOTRO.Shared;
+
+/// <summary>
+/// The blog post.
+/// </summary>
+public class BlogPost
+{
+}

@@ -1,0 +1,8 @@
+namespace ZALVOTRO.Shared;
+
+/// <summary>
+/// The tier.
+/// </summary>
+public class Tier
+{
+}

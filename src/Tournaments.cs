@@ -1,0 +1,8 @@
+namespace ZALVOTRO.Shared;
+
+/// <summary>
+/// The tournaments.
+/// </summary>
+public class Tournaments
+{
+}

@@ -1,0 +1,8 @@
+namespace ZALVOTRO.Shared;
+
+/// <summary>
+/// The user profile tournament record.
+/// </summary>
+public class UserProfileTournamentRecord
+{
+}

@@ -1,0 +1,8 @@
+namespace ZALVOTRO.Shared;
+
+/// <summary>
+/// The ward.
+/// </summary>
+public class Ward
+{
+}

@@ -1,0 +1,8 @@
+namespace ZALVOTRO.Shared;
+
+/// <summary>
+/// The world.
+/// </summary>
+public class World
+{
+}
