@@ -21,7 +21,7 @@ namespace ZALVOTRO.Shared
         [JsonIgnore]
         public string GameplaySlug { get; set; }
 
-        [JsonPropertyName("b")]
+        [JsonPropertyName("d")]
         public List<int> Banned { get; set; }
 
         [JsonPropertyName("a")]

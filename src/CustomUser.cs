@@ -247,9 +247,8 @@ public class CustomUser
         {
             string name = string.Empty;
 
-            // The first check already covers null and empty, so a whitespace-only nickname still
-            // counts as set and is shown as that whitespace instead of falling back to FullName.
-            if (string.IsNullOrEmpty(this.NickName) && string.IsNullOrWhiteSpace(this.NickName)) {
+            // A null, empty or whitespace-only nickname falls back to FullName.
+            if (string.IsNullOrEmpty(this.NickName) || string.IsNullOrWhiteSpace(this.NickName)) {
                 // FullName joins with a single space, so missing first and last names give " "
                 // rather than an empty string.
                 name = FullName;

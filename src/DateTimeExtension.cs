@@ -15,9 +15,6 @@ public static class DateTimeExtension
     public static string ConvertToVietnameseDateTime(this DateTime dateTime)
     {
         CultureInfo viCulture = new CultureInfo("vi-VN");
-        // This sets the culture of the calling thread as a side effect, which changes later
-        // formatting and parsing on that thread, not just this string.
-        CultureInfo.CurrentCulture = viCulture;
         return dateTime.ToString("dddd, dd MMMM yyyy", viCulture);
 
     }
@@ -28,8 +25,7 @@ public static class DateTimeExtension
     /// <returns>A string.</returns>
     public static string ConvertToEnglishDateTime(this DateTime dateTime)
     {
-        // No culture is passed, so day and month names follow the current culture, which may be
-        // vi-VN after ConvertToVietnameseDateTime has run.
+        // No culture is passed, so day and month names follow the current culture.
         return dateTime.ToString("dddd, MMMM dd yyyy");
 
     }

@@ -85,4 +85,15 @@ public class BanListTests
         Assert.Equal(["Sangan"], Names(model.Limit2));
         Assert.Empty(model.Limit3!);
     }
+
+    [Fact]
+    public void BanlistHistoryRecordKeepsEachListThroughJson()
+    {
+        var record = new BanlistHistoryRecord { Id = 4, Banned = [1], Limit3 = [2], Limit2 = [3], Limit1 = [4, 5] };
+
+        var back = System.Text.Json.JsonSerializer.Deserialize<BanlistHistoryRecord>(System.Text.Json.JsonSerializer.Serialize(record))!;
+
+        Assert.Equal(4, back.Id);
+        Assert.Equal(new List<int>[] { [1], [2], [3], [4, 5] }, [back.Banned, back.Limit3, back.Limit2, back.Limit1]);
+    }
 }
