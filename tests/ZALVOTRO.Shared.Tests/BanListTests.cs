@@ -1,3 +1,5 @@
+using System.Text.Json;
+
 namespace ZALVOTRO.Shared.Tests;
 
 public class BanListTests
@@ -91,7 +93,7 @@ public class BanListTests
     {
         var record = new BanlistHistoryRecord { Id = 4, Banned = [1], Limit3 = [2], Limit2 = [3], Limit1 = [4, 5] };
 
-        var back = System.Text.Json.JsonSerializer.Deserialize<BanlistHistoryRecord>(System.Text.Json.JsonSerializer.Serialize(record))!;
+        var back = JsonSerializer.Deserialize<BanlistHistoryRecord>(JsonSerializer.Serialize(record))!;
 
         Assert.Equal(4, back.Id);
         Assert.Equal(new List<int>[] { [1], [2], [3], [4, 5] }, [back.Banned, back.Limit3, back.Limit2, back.Limit1]);
