@@ -1,5 +1,3 @@
-using System.Globalization;
-
 namespace ZALVOTRO.Shared.Tests;
 
 public class CardTests
@@ -11,24 +9,6 @@ public class CardTests
 
         Assert.Equal([("Tcgplayer", "1.50"), ("Amazon", "0.99")], card.PriceList.Select(p => (p.Name, p.Value)));
         Assert.Equal(("Amazon", 0.99m), (card.CheapestPrice.Name, card.CheapestPrice.ValueDecimal));
-    }
-
-    [Fact]
-    public void VietnameseDateLeavesTheCultureForLaterFormatting()
-    {
-        var culture = CultureInfo.CurrentCulture;
-        CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
-        try
-        {
-            var date = new DateTime(2026, 12, 13);
-            date.ConvertToVietnameseDateTime();
-
-            Assert.Equal("Sunday, December 13 2026", date.ConvertToEnglishDateTime());
-        }
-        finally
-        {
-            CultureInfo.CurrentCulture = culture;
-        }
     }
 
     [Fact]

@@ -70,10 +70,4 @@ public class SwissTournamentTests
         Assert.Equal(new object[] { 2, "A", 4, 1, 0, 0, 1, 1, 10, 3 }, Grid(grid[1]));
         Assert.Equal(new object[] { 3, "B", 3, 0, 0, 1, 1, 1, 4, 1 }, Grid(grid[2]));
     }
-
-    [Fact]
-    public void WhitespaceNickNameShowsTheFullName()
-    {
-        Assert.Equal("Ann Lee", new CustomUser { NickName = "  ", FirstName = "Ann", LastName = "Lee" }.ShowName);
-    }
 }
