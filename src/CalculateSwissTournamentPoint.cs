@@ -30,7 +30,7 @@ namespace ZALVOTRO.Shared
                 {
                     var returnValue = new DuelistDataGrid();
                     var duelistTeam = team3.Where(c => c.CustomUserId == item).ToList();
-                    var duelist = team3.Find(c => c.CustomUserId == item);
+                    var duelist = team3.Find(c => c.CustomUserId == item) ?? team2.Find(c => c.CustomUserId == item);
                     if (duelist != null)
                     {
                         if (duelist.CustomUser != null)
@@ -124,9 +124,9 @@ namespace ZALVOTRO.Shared
                 }
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                var message = ex.Message;
+                throw;
             }
             return _returnValue;
         }

@@ -55,21 +55,33 @@ namespace ZALVOTRO.Shared
                         banNumber = card.BanDuelLink.Replace("Limited-", string.Empty);
                     }
                     break;
-                // The other formats read the semicolon list in BanList; an unmatched format yields
-                // an empty BanListInfo whose Value is passed on as is.
+                // The other formats read the semicolon list in BanList, whose words GetBanNumber
+                // turns into counts; an unmatched format yields an empty BanListInfo.
                 case "tcg":
-                    banNumber = card.GenerateBanListInfo("tcg")?.Value;
+                    banNumber = GetBanNumber(card.GenerateBanListInfo("tcg")?.Value);
                     break;
                 case "ocg":
-                    banNumber = card.GenerateBanListInfo("ocg")?.Value;
+                    banNumber = GetBanNumber(card.GenerateBanListInfo("ocg")?.Value);
                     break;
                 case "goat":
-                    banNumber = card.GenerateBanListInfo("goat")?.Value;
+                    banNumber = GetBanNumber(card.GenerateBanListInfo("goat")?.Value);
                     break;
             }
 
             return GenerateUrl(banNumber);
         }
+
+        /// <summary>
+        /// Paper lists write Banned, Limited and Semi-Limited, which allow 0, 1 and 2 copies; any
+        /// other value is passed on as is.
+        /// </summary>
+        private static string? GetBanNumber(string? value) => value?.ToLower() switch
+        {
+            "banned" => "0",
+            "limited" => "1",
+            "semi-limited" => "2",
+            _ => value,
+        };
 
         /// <summary>
         /// Unlimited cards get no icon, so only a limited count or "0" for banned produces a link.

@@ -25,8 +25,7 @@ public static class DateTimeExtension
     /// <returns>A string.</returns>
     public static string ConvertToEnglishDateTime(this DateTime dateTime)
     {
-        // No culture is passed, so day and month names follow the current culture.
-        return dateTime.ToString("dddd, MMMM dd yyyy");
+        return dateTime.ToString("dddd, MMMM dd yyyy", CultureInfo.InvariantCulture);
 
     }
     /// <summary>

@@ -43,7 +43,7 @@ namespace ZALVOTRO.Shared
             }
             else if (race.Contains("Counter"))
             {
-                return $"https://media-cdn.example/storage/Assets/counter/quick.webp";
+                return $"https://media-cdn.example/storage/Assets/type/counter.webp";
             }
             else if (race.Contains("Continuous"))
             {

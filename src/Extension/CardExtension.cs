@@ -43,7 +43,7 @@ namespace ZALVOTRO.Shared.Extension
 			};
 
 		/// <summary>
-		/// Same mapping as the CardV2 version plus Action.
+		/// Same mapping as the CardV2 version plus Action and MaxATK.
 		/// </summary>
 		public static Card ConvertToV1(this CardV3 card) =>
 			card is null ? null! : new Card
@@ -75,7 +75,8 @@ namespace ZALVOTRO.Shared.Extension
 				RarityMasterDuel = card.RarityMasterDuel,
 				Type = card.Type,
 				Scale = card.Scale,
-				Action = card.Action
+				Action = card.Action,
+				MaxATK = card.MaxATK
 			};
 
 		/// <summary>
@@ -112,6 +113,7 @@ namespace ZALVOTRO.Shared.Extension
 				Type = card.Type,
 				Scale = card.Scale,
 				Action = card.Action,
+				MaxATK = card.MaxATK,
 				NameVietSub = card.NameVietSub
 			};
 
@@ -168,6 +170,7 @@ namespace ZALVOTRO.Shared.Extension
 					DescriptionVietSub = card.DescriptionVietSub.PreventNull(),
 					Attribute = card.Attribute.PreventNull(),
 					Image = card.Image.PreventNull(),
+					CardImageUrl = card.Card_Image_Url.PreventNull(),
 					LinkArrow = { card.LinkArrow is not null && card.LinkArrow.Any() ? card.LinkArrow : [] },
 					BanDuelLink = card.BanDuelLink.PreventNull(),
 					BanList = card.BanList.PreventNull(),
@@ -205,6 +208,7 @@ namespace ZALVOTRO.Shared.Extension
 					DescriptionVietSub = card.DescriptionVietSub.PreventNull(),
 					Attribute = card.Attribute.PreventNull(),
 					Image = card.Image.PreventNull(),
+					CardImageUrl = card.Card_Image_Url.PreventNull(),
 					LinkArrow = { card.LinkArrow is not null && card.LinkArrow.Any() ? card.LinkArrow : [] },
 					BanDuelLink = card.BanDuelLink.PreventNull(),
 					BanList = card.BanList.PreventNull(),

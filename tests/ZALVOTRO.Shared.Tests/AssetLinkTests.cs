@@ -14,6 +14,7 @@ public class AssetLinkTests
         Assert.Equal(Assets + "attribute/dark.webp", "DARK".GetAttributeImage());
         Assert.Equal(Assets + "attribute/spell.webp", "Spell Card".GetAttributeImage());
         Assert.Equal(Assets + "type/quick.webp", "Quick-Play".GetTypeImage());
+        Assert.Equal(Assets + "type/counter.webp", "Counter".GetTypeImage());
         Assert.Equal("https://storage.example/storage/Assets/tier/2.webp", 2.GetTierLink());
         Assert.Equal("https://cdn.example/storage/Assets/avatar.png", default(string)!.GetAvatarUrl());
         Assert.Equal("https://cdn.example/storage/Assets/card-3.png", 3.GetNumberOfCardImage());

@@ -14,6 +14,12 @@ public class BanListTests
         var banned = new Card { BanDuelLink = "Banned" };
         Assert.Equal(Icons + "limited-0.svg", banned.GetBanLink("duel-links"));
         Assert.Equal(Icons + "limited-0.svg", banned.GetBanLink("rush-duel-sevens"));
+
+        // Paper lists hold words: Banned, Limited and Semi-Limited are 0, 1 and 2 copies.
+        var paper = new Card { BanList = "ban_tcg:Limited;ban_ocg:Semi-Limited;ban_goat:Banned" };
+        Assert.Equal(Icons + "limited-1.svg", paper.GetBanLink("tcg"));
+        Assert.Equal(Icons + "limited-2.svg", paper.GetBanLink("ocg"));
+        Assert.Equal(Icons + "limited-0.svg", paper.GetBanLink("goat"));
     }
 
     [Fact]

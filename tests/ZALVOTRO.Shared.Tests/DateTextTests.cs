@@ -16,15 +16,16 @@ public class DateTextTests
     }
 
     [Fact]
-    public void VietnameseDateLeavesTheCultureForLaterFormatting()
+    public void VietnameseDateLeavesTheCultureAndEnglishDateStaysEnglish()
     {
         var culture = CultureInfo.CurrentCulture;
-        CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("fr-FR");
         try
         {
             var date = new DateTime(2026, 12, 13);
             date.ConvertToVietnameseDateTime();
 
+            Assert.Equal("fr-FR", CultureInfo.CurrentCulture.Name);
             Assert.Equal("Sunday, December 13 2026", date.ConvertToEnglishDateTime());
         }
         finally

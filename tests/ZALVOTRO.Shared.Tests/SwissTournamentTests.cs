@@ -70,4 +70,14 @@ public class SwissTournamentTests
         Assert.Equal(new object[] { 2, "A", 4, 1, 0, 0, 1, 1, 10, 3 }, Grid(grid[1]));
         Assert.Equal(new object[] { 3, "B", 3, 0, 0, 1, 1, 1, 4, 1 }, Grid(grid[2]));
     }
+
+    [Fact]
+    public void AnOpponentRowWithoutADuelistIsAnErrorNotShortStandings()
+    {
+        Row("A", 0);
+        Row("A", 1, 0).IsWin = true;
+        competitors.Add(new Competitor { Id = 99, Rank = 1, SortOrder = 1 });
+
+        Assert.Throws<NullReferenceException>(() => CalculateSwissTournamentPoint.GetDuelistDataGrids(duelists, competitors));
+    }
 }
