@@ -12,7 +12,8 @@ public class CardConversionTests
     {
         CardId = 46986414, Archetype = "Dark Magician", ATK = 2500, MaxATK = 3000, DEF = 2100, Level = 7, Scale = 1,
         Description = "The ultimate wizard.", DescriptionVietSub = "Phù thủy tối thượng.", Attribute = "DARK",
-        Image = "dm.webp", Card_Image_Url = "https://images.example/46986414.jpg", LinkArrow = ["Top", "Bottom-Left"], BanDuelLink = "Limited-2", BanList = "ban_tcg:Limited",
+        Image = "dm.webp", Card_Image_Url = "https://images.example/46986414.jpg", LinkArrow = ["Top", "Bottom-Left"],
+        BanDuelLink = "Limited-2", BanList = "ban_tcg:Limited",
         BanMasterDuel = "Banned", IsDuelLink = true, IsFloodGate = true, IsHandTrap = true, IsMasterDuel = true,
         IsOCG = true, IsTCG = true, IsTech = true, Name = "Dark Magician", NameVietSub = "Pháp sư bóng tối",
         Race = "Spellcaster", RarityDuelLink = "UR", RarityMasterDuel = "SR", Type = "Normal Monster", Action = "add",
@@ -21,7 +22,8 @@ public class CardConversionTests
     // Every field that the conversions carry both ways; NameVietSub only travels in CardV4.
     private static object?[] Mapped(Card c) =>
     [
-        c.CardId, c.Archetype, c.ATK, c.MaxATK, c.DEF, c.Description, c.DescriptionVietSub, c.Attribute, c.Image, c.Card_Image_Url,
+        c.CardId, c.Archetype, c.ATK, c.MaxATK, c.DEF, c.Description, c.DescriptionVietSub, c.Attribute, c.Image,
+        c.Card_Image_Url,
         string.Join(",", c.LinkArrow), c.BanDuelLink, c.BanList, c.BanMasterDuel, c.IsDuelLink, c.IsFloodGate,
         c.IsHandTrap, c.IsMasterDuel, c.IsOCG, c.IsTCG, c.IsTech, c.Level, c.Name, c.Race, c.RarityDuelLink,
         c.RarityMasterDuel, c.Type, c.Scale, c.Action,
