@@ -108,17 +108,17 @@ namespace ZALVOTRO.Shared
         public static List<BanListInfo> GenerateBanListInfo(this Card card)
         {
             // BanList must not be null, since Split is called on it directly.
-            var foo = card.BanList.Split(";").ToList();
+            var banListEntries = card.BanList.Split(";").ToList();
             var result = new List<BanListInfo>();
-            foreach (var item in foo.SpanLoop())
+            foreach (var item in banListEntries.SpanLoop())
             {
                 if (string.IsNullOrWhiteSpace(item))
                 {
                     continue;
                 }
 
-                var fooBanList = item.Split(":").ToList().SpanLoop();
-                var banListName = fooBanList[0]?.Replace("ban_", string.Empty);
+                var banListParts = item.Split(":").ToList().SpanLoop();
+                var banListName = banListParts[0]?.Replace("ban_", string.Empty);
 
                 // Keeps the first entry for each name; a later name is skipped when it is
                 // contained in an earlier name, ignoring case.
@@ -127,13 +127,13 @@ namespace ZALVOTRO.Shared
                     continue;
                 }
 
-                var secondResult = new BanListInfo
+                var banListInfo = new BanListInfo
                 {
                     Name = banListName,
-                    Value = fooBanList[fooBanList.Length - 1],
+                    Value = banListParts[banListParts.Length - 1],
                 };
 
-                result.Add(secondResult);
+                result.Add(banListInfo);
             }
 
             return result;
@@ -145,16 +145,16 @@ namespace ZALVOTRO.Shared
         /// </summary>
         public static BanListInfo GenerateBanListInfo(this Card card, string game)
         {
-            var fooBanlist = card.BanList.Split(";").ToList();
-            foreach (var item in fooBanlist.SpanLoop())
+            var banListEntries = card.BanList.Split(";").ToList();
+            foreach (var item in banListEntries.SpanLoop())
             {
                 if (string.IsNullOrWhiteSpace(item))
                 {
                     continue;
                 }
 
-                var fooBanList = item.Split(":").ToList().SpanLoop();
-                var banListName = fooBanList[0];
+                var banListParts = item.Split(":").ToList().SpanLoop();
+                var banListName = banListParts[0];
 
                 if (string.IsNullOrWhiteSpace(banListName))
                 {
@@ -166,7 +166,7 @@ namespace ZALVOTRO.Shared
                     return new BanListInfo
                     {
                         Name = banListName,
-                        Value = fooBanList[fooBanList.Length - 1],
+                        Value = banListParts[banListParts.Length - 1],
                     };
                 }
             }
@@ -218,13 +218,13 @@ namespace ZALVOTRO.Shared
         {
             var result = new CardBanlistModel();
             var banned = new List<Card>();
-            var limited = new List<Card>();
-            var semiLimited = new List<Card>();
-            var semilimited3 = new List<Card>();
+            var limit3 = new List<Card>();
+            var limit1 = new List<Card>();
+            var limit2 = new List<Card>();
 
-            var banedkey = "banned";
+            var bannedKey = "banned";
             var limitedKey = "limited";
-            var semilimitedkey = "semi-limited";
+            var semiLimitedKey = "semi-limited";
 
             var duelLinksType = "duel-links";
             var masterDuelType = "master-duel";
@@ -237,50 +237,50 @@ namespace ZALVOTRO.Shared
                 foreach (var card in cards.SpanLoop())
                 {
                     var banList = card.GenerateBanListInfo().Where(c => c.Name.Equals(gameplay, StringComparison.OrdinalIgnoreCase)).ToList();
-                    if (banList.Find(c => c.Value.Equals(banedkey, StringComparison.OrdinalIgnoreCase)) != null)
+                    if (banList.Find(c => c.Value.Equals(bannedKey, StringComparison.OrdinalIgnoreCase)) != null)
                     {
                         banned.Add(card);
                     }
 
                     // The value "semi-limited" goes to Limit2 and "limited" goes to Limit1. Equals
                     // is exact, so "limited" does not also match "semi-limited".
-                    if (banList.Find(c => c.Value.Equals(semilimitedkey, StringComparison.OrdinalIgnoreCase)) != null)
+                    if (banList.Find(c => c.Value.Equals(semiLimitedKey, StringComparison.OrdinalIgnoreCase)) != null)
                     {
-                        semilimited3.Add(card);
+                        limit2.Add(card);
                     }
 
                     if (banList.Find(c => c.Value.Equals(limitedKey, StringComparison.OrdinalIgnoreCase)) != null)
                     {
-                        semiLimited.Add(card);
+                        limit1.Add(card);
                     }
                 }
 
                 banned = banned.SortCards();
-                semilimited3 = semilimited3.SortCards();
-                semiLimited = semiLimited.SortCards();
+                limit2 = limit2.SortCards();
+                limit1 = limit1.SortCards();
             }
 
             // Contains is used here, so the field must not be null, and "limited-1" would also
             // match a value such as "limited-10".
             if (gameplay.Equals(duelLinksType, StringComparison.OrdinalIgnoreCase) || gameplay.Equals(rushDuelType, StringComparison.OrdinalIgnoreCase))
             {
-                banned = cards.Where(c => c.BanDuelLink.Contains(banedkey, StringComparison.OrdinalIgnoreCase)).SortCards();
-                semilimited3 = cards.Where(c => c.BanDuelLink.Contains("limited-2", StringComparison.OrdinalIgnoreCase)).SortCards();
-                semiLimited = cards.Where(c => c.BanDuelLink.Contains("limited-1", StringComparison.OrdinalIgnoreCase)).SortCards();
-                limited = cards.Where(c => c.BanDuelLink.Contains("limited-3", StringComparison.OrdinalIgnoreCase)).SortCards();
+                banned = cards.Where(c => c.BanDuelLink.Contains(bannedKey, StringComparison.OrdinalIgnoreCase)).SortCards();
+                limit2 = cards.Where(c => c.BanDuelLink.Contains("limited-2", StringComparison.OrdinalIgnoreCase)).SortCards();
+                limit1 = cards.Where(c => c.BanDuelLink.Contains("limited-1", StringComparison.OrdinalIgnoreCase)).SortCards();
+                limit3 = cards.Where(c => c.BanDuelLink.Contains("limited-3", StringComparison.OrdinalIgnoreCase)).SortCards();
             }
 
             if (gameplay.Equals(masterDuelType, StringComparison.OrdinalIgnoreCase))
             {
-                banned = cards.Where(c => c.BanMasterDuel.Contains(banedkey, StringComparison.OrdinalIgnoreCase)).SortCards();
-                semilimited3 = cards.Where(c => c.BanMasterDuel.Contains("limited-2", StringComparison.OrdinalIgnoreCase)).SortCards();
-                semiLimited = cards.Where(c => c.BanMasterDuel.Contains("limited-1", StringComparison.OrdinalIgnoreCase)).SortCards();
+                banned = cards.Where(c => c.BanMasterDuel.Contains(bannedKey, StringComparison.OrdinalIgnoreCase)).SortCards();
+                limit2 = cards.Where(c => c.BanMasterDuel.Contains("limited-2", StringComparison.OrdinalIgnoreCase)).SortCards();
+                limit1 = cards.Where(c => c.BanMasterDuel.Contains("limited-1", StringComparison.OrdinalIgnoreCase)).SortCards();
             }
 
             result.Banned = banned;
-            result.Limit3 = limited;
-            result.Limit2 = semilimited3;
-            result.Limit1 = semiLimited;
+            result.Limit3 = limit3;
+            result.Limit2 = limit2;
+            result.Limit1 = limit1;
 
             return result;
         }
