@@ -12,47 +12,46 @@ namespace ZALVOTRO.Shared
     {
         public static List<DuelistDataGrid> GetDuelistDataGrids(List<Duelist> Duelists, List<Competitor> Competitors)
         {
-            var _returnValue = new List<DuelistDataGrid>();
+            var standings = new List<DuelistDataGrid>();
             try
             {
                 // Rank 0 rows decide who appears in the standings. Rows with a nonzero Rank supply
                 // the match results.
-                var team = Competitors.Where(c => c.Rank != 0).ToList();
-                var rank0 = Competitors.Where(c => c.Rank == 0).ToList();
-                var team2 = Duelists.Where(c => rank0.Exists(d => d.Id == c.CompetitorId)).ToList();
-                var team3 = Duelists.Where(c => team.Exists(d => d.Id == c.CompetitorId)).ToList();
-                var DuelistIdList = team2.Select(c => c.CustomUserId).Distinct().ToList();
+                var roundRows = Competitors.Where(c => c.Rank != 0).ToList();
+                var registrationRows = Competitors.Where(c => c.Rank == 0).ToList();
+                var registeredDuelists = Duelists.Where(c => registrationRows.Exists(d => d.Id == c.CompetitorId)).ToList();
+                var roundDuelists = Duelists.Where(c => roundRows.Exists(d => d.Id == c.CompetitorId)).ToList();
+                var duelistIdList = registeredDuelists.Select(c => c.CustomUserId).Distinct().ToList();
                 // Distinct round ranks, highest first; this order does not change any total.
-                var RankList = team.Select(c => c.Rank).Distinct().OrderByDescending(c => c).ToList();
-                _returnValue = new List<DuelistDataGrid>();
-                var selectDropDown = new List<SelectDropDown>();
-                foreach (var item in DuelistIdList)
+                var rankList = roundRows.Select(c => c.Rank).Distinct().OrderByDescending(c => c).ToList();
+                var opponentPairs = new List<SelectDropDown>();
+                foreach (var customUserId in duelistIdList)
                 {
-                    var returnValue = new DuelistDataGrid();
-                    var duelistTeam = team3.Where(c => c.CustomUserId == item).ToList();
-                    var duelist = team3.Find(c => c.CustomUserId == item) ?? team2.Find(c => c.CustomUserId == item);
+                    var row = new DuelistDataGrid();
+                    var duelistTeam = roundDuelists.Where(c => c.CustomUserId == customUserId).ToList();
+                    var duelist = roundDuelists.Find(c => c.CustomUserId == customUserId) ?? registeredDuelists.Find(c => c.CustomUserId == customUserId);
                     if (duelist != null)
                     {
                         if (duelist.CustomUser != null)
                         {
-                            returnValue.CustomUserName = duelist.CustomUser.ShowName;
-                            returnValue.CustomUserId = duelist.CustomUser.Id;
+                            row.CustomUserName = duelist.CustomUser.ShowName;
+                            row.CustomUserId = duelist.CustomUser.Id;
                         }
-                        returnValue.DeckId = duelist.DeckId;
+                        row.DeckId = duelist.DeckId;
                     }
-                    returnValue.FreeMatch = team.Count(c => duelistTeam.Exists(d => d.CompetitorId == c.Id) && c.IsFreeWin);
-                    returnValue.WinMatch = team.Count(c => duelistTeam.Exists(d => d.CompetitorId == c.Id) && c.IsWin);
-                    returnValue.TieMatch = team.Count(c => duelistTeam.Exists(d => d.CompetitorId == c.Id) && c.IsTie);
+                    row.FreeMatch = roundRows.Count(c => duelistTeam.Exists(d => d.CompetitorId == c.Id) && c.IsFreeWin);
+                    row.WinMatch = roundRows.Count(c => duelistTeam.Exists(d => d.CompetitorId == c.Id) && c.IsWin);
+                    row.TieMatch = roundRows.Count(c => duelistTeam.Exists(d => d.CompetitorId == c.Id) && c.IsTie);
                     // A row counts as lost only when it is none of free win, win or tie.
-                    returnValue.LostMatch = team.Count(c => duelistTeam.Exists(d => d.CompetitorId == c.Id) && !c.IsWin && !c.IsTie && !c.IsFreeWin);
+                    row.LostMatch = roundRows.Count(c => duelistTeam.Exists(d => d.CompetitorId == c.Id) && !c.IsWin && !c.IsTie && !c.IsFreeWin);
                     // Free wins and each row's NumberOfWinMatch add to TotalWinMatch, the second
                     // sort key after points.
-                    returnValue.TotalWinMatch = returnValue.FreeMatch + returnValue.WinMatch + duelistTeam.Sum(c => c.NumberOfWinMatch);
+                    row.TotalWinMatch = row.FreeMatch + row.WinMatch + duelistTeam.Sum(c => c.NumberOfWinMatch);
                     // Win 4, tie 2, free win 3, loss 0. Example: 2 wins, 1 tie and 1 free win give
                     // 8 + 2 + 3 = 13.
-                    returnValue.Point = returnValue.WinMatch * 4 + returnValue.TieMatch * 2 + returnValue.FreeMatch * 3;
-                    returnValue.Buchholz = 0;
-                    foreach (var rank in RankList)
+                    row.Point = row.WinMatch * 4 + row.TieMatch * 2 + row.FreeMatch * 3;
+                    row.Buchholz = 0;
+                    foreach (var rank in rankList)
                     {
                         // Within a round, rows sorted by SortOrder pair off 0 with 1 and 2 with 3.
                         // A last unpaired row gets no opponent.
@@ -60,21 +59,21 @@ namespace ZALVOTRO.Shared
                         var self = teamByRank.Find(c => duelistTeam.Exists(d => d.CompetitorId == c.Id));
                         if (self != null)
                         {
-                            var indexIfLoseRound = teamByRank.IndexOf(self);
+                            var selfIndex = teamByRank.IndexOf(self);
                             var enemyIndex = 0;
-                            if (indexIfLoseRound % 2 == 0)
+                            if (selfIndex % 2 == 0)
                             {
-                                enemyIndex = indexIfLoseRound + 1;
+                                enemyIndex = selfIndex + 1;
                             }
                             else
                             {
-                                enemyIndex = indexIfLoseRound - 1;
+                                enemyIndex = selfIndex - 1;
                             }
                             if (enemyIndex < 0)
                             {
                                 enemyIndex = 0;
                             }
-                            if (enemyIndex < (teamByRank.Count))
+                            if (enemyIndex < teamByRank.Count)
                             {
                                 var enemy = teamByRank[enemyIndex];
                                 var enemyId = Duelists.Find(c => c.CompetitorId == enemy.Id).CustomUserId;
@@ -82,43 +81,40 @@ namespace ZALVOTRO.Shared
                                 selectItem.Value = enemyId;
                                 // Stores the player id in Name and the opponent id in Value for
                                 // the Buchholz pass below.
-                                selectItem.Name = item;
-                                selectDropDown.Add(selectItem);
+                                selectItem.Name = customUserId;
+                                opponentPairs.Add(selectItem);
                             }
 
                         }
                     }
-                    _returnValue.Add(returnValue);
+                    standings.Add(row);
                 }
 
                 // Drops players without an id and keeps the first row per id. Buchholz reads these
                 // final points, so it must run after this step.
-                _returnValue = _returnValue.Where(c => !string.IsNullOrEmpty(c.CustomUserId)).DistinctBy(c => c.CustomUserId).OrderByDescending(c => c.Point).ThenByDescending(c => c.TotalWinMatch).ToList();
-                foreach (var item in _returnValue)
+                standings = standings.Where(c => !string.IsNullOrEmpty(c.CustomUserId)).DistinctBy(c => c.CustomUserId).OrderByDescending(c => c.Point).ThenByDescending(c => c.TotalWinMatch).ToList();
+                foreach (var item in standings)
                 {
-                    var enemyIdList = selectDropDown.Where(c => c.Name == item.CustomUserId).Select(c => c.Value).ToList();
+                    var enemyIdList = opponentPairs.Where(c => c.Name == item.CustomUserId).Select(c => c.Value).ToList();
                     // Sums the points of opponents still in the standings. An opponent met in
                     // several rounds counts once.
-                    var Buchholz = _returnValue.Where(c => enemyIdList.Exists(d => d == c.CustomUserId)).Select(c => c.Point).Sum();
-                    item.Buchholz = Buchholz;
+                    item.Buchholz = standings.Where(c => enemyIdList.Exists(d => d == c.CustomUserId)).Select(c => c.Point).Sum();
                 }
                 // Tie order: points, then total wins, then Buchholz.
-                _returnValue = _returnValue.OrderByDescending(c => c.Point).ThenByDescending(c => c.TotalWinMatch).ThenByDescending(c => c.Buchholz).ToList();
-                var rank1 = 1;
-                var Sub = 0;
+                standings = standings.OrderByDescending(c => c.Point).ThenByDescending(c => c.TotalWinMatch).ThenByDescending(c => c.Buchholz).ToList();
+                var nextRank = 1;
                 var previousPoint = 0;
-                if (_returnValue.Count > 0)
+                if (standings.Count > 0)
                 {
-                    previousPoint = _returnValue.FirstOrDefault().Point;
+                    previousPoint = standings.FirstOrDefault().Point;
                 }
                 // Ranks run 1, 2, 3 even on equal points. PointDifferent is the gap to the row
                 // above: points 13, 10, 10 give 0, 3, 0.
-                foreach (var item in _returnValue)
+                foreach (var item in standings)
                 {
-                    Sub = previousPoint - item.Point;
-                    item.Rank = rank1;
-                    item.PointDifferent = Sub;
-                    rank1++;
+                    item.Rank = nextRank;
+                    item.PointDifferent = previousPoint - item.Point;
+                    nextRank++;
                     previousPoint = item.Point;
 
                 }
@@ -128,7 +124,7 @@ namespace ZALVOTRO.Shared
             {
                 throw;
             }
-            return _returnValue;
+            return standings;
         }
     }
 }
