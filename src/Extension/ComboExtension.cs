@@ -39,17 +39,17 @@ public static class ComboExtension
     public static Combo? ConvertToV1(this ComboV1 combo)
     {
         if (combo == null) return null;
-        var comboV1 = new Combo();
-        comboV1.Id = combo.Id;
-        comboV1.Name = combo.Name.PreventNull();
-        comboV1.CustomUserId = combo.CustomUserId.PreventNull();
-        comboV1.CustomUserName = combo.CustomUserName.PreventNull();
-        comboV1.DeckId = combo.DeckId;
+        var result = new Combo();
+        result.Id = combo.Id;
+        result.Name = combo.Name.PreventNull();
+        result.CustomUserId = combo.CustomUserId.PreventNull();
+        result.CustomUserName = combo.CustomUserName.PreventNull();
+        result.DeckId = combo.DeckId;
         // Blank or whitespace board text leaves Board unset. Any other text must be valid JSON, or
         // JsonDocument.Parse throws.
         if(!string.IsNullOrWhiteSpace(combo.Board))
-            comboV1.Board = JsonDocument.Parse(combo.Board);
-        return comboV1;
+            result.Board = JsonDocument.Parse(combo.Board);
+        return result;
     }
     
     public static List<Combo> ConvertToV1(this List<ComboV1>? combos)

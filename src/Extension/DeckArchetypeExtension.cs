@@ -99,14 +99,14 @@ public static class DeckArchetypeExtension
     /// <summary>
     /// Null items are skipped, and a null list gives null.
     /// </summary>
-    public static List<DeckArchetypeV2>? ConvertToV2(this List<DeckArchetype> menus)
+    public static List<DeckArchetypeV2>? ConvertToV2(this List<DeckArchetype> archetypes)
     {
-        if (menus == null) return null;
+        if (archetypes == null) return null;
         var result = new List<DeckArchetypeV2>();
-        foreach (var menu in menus)
+        foreach (var archetype in archetypes)
         {
-            if (menu == null) continue;
-            result.Add(menu.ConvertToV2());
+            if (archetype == null) continue;
+            result.Add(archetype.ConvertToV2());
         }
 
         return result;

@@ -30,11 +30,11 @@ public static class GuideExtension
     /// <summary>
     /// Null items are skipped, and a null list returns null.
     /// </summary>
-    public static List<GuideTopic> ConvertToV1(this List<GuideTopicV2> gameplayTypes)
+    public static List<GuideTopic> ConvertToV1(this List<GuideTopicV2> guideTopics)
     {
-        if (gameplayTypes == null) return null;
+        if (guideTopics == null) return null;
         var result = new List<GuideTopic>();
-        foreach (var guideTopic in gameplayTypes)
+        foreach (var guideTopic in guideTopics)
         {
             if (guideTopic == null) continue;
             result.Add(guideTopic.ConvertToV1());
@@ -78,14 +78,14 @@ public static class GuideExtension
     /// <summary>
     /// Null items are skipped, and a null list returns null.
     /// </summary>
-    public static List<GuideTopicV2> ConvertToV2(this List<GuideTopic> gameplayTypes)
+    public static List<GuideTopicV2> ConvertToV2(this List<GuideTopic> guideTopics)
     {
-        if (gameplayTypes == null) return null;
+        if (guideTopics == null) return null;
         var result = new List<GuideTopicV2>();
-        foreach (var gameplayType in gameplayTypes)
+        foreach (var guideTopic in guideTopics)
         {
-            if (gameplayType == null) continue;
-            result.Add(gameplayType.ConvertToV2());
+            if (guideTopic == null) continue;
+            result.Add(guideTopic.ConvertToV2());
         }
 
         return result;
