@@ -44,28 +44,28 @@ namespace ZALVOTRO.Shared
             get
             {
                 // Example: Banned [5], Limit3 null, Limit2 [7, 5] gives [5, 7, 5].
-                var CardIdList = new List<int>();
+                var cardIdList = new List<int>();
 
                 if (Banned != null && Banned.Any())
                 {
-                    CardIdList = CardIdList.Concat(Banned).ToList();
+                    cardIdList = cardIdList.Concat(Banned).ToList();
                 }
 
                 if (Limit3 != null && Limit3.Any())
                 {
-                    CardIdList = CardIdList.Concat(Limit3).ToList();
+                    cardIdList = cardIdList.Concat(Limit3).ToList();
                 }
 
                 if (Limit2 != null && Limit2.Any())
                 {
-                    CardIdList = CardIdList.Concat(Limit2).ToList();
+                    cardIdList = cardIdList.Concat(Limit2).ToList();
                 }
 
                 if (Limit1 != null && Limit1.Any())
                 {
-                    CardIdList = CardIdList.Concat(Limit1).ToList();
+                    cardIdList = cardIdList.Concat(Limit1).ToList();
                 }
-                return CardIdList;
+                return cardIdList;
             }
         }
     }

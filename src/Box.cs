@@ -31,7 +31,7 @@ namespace ZALVOTRO.Shared
         {
             get
             {
-                var _cardList = new List<int>();
+                var cardList = new List<int>();
                 // A null CardListString gives an empty list, not null.
                 if (CardListString != null)
                 {
@@ -39,11 +39,11 @@ namespace ZALVOTRO.Shared
                     {
                         // Example: "1042:3" gives 1042. A non-numeric id part throws
                         // FormatException.
-                        var cardID = Convert.ToInt32(item.Split(":").ToList()[0]);
-                        _cardList.Add(cardID);
+                        var cardId = Convert.ToInt32(item.Split(":").ToList()[0]);
+                        cardList.Add(cardId);
                     }
                 }
-                return _cardList;
+                return cardList;
             }
         }
         [NotMapped]
@@ -51,7 +51,7 @@ namespace ZALVOTRO.Shared
         {
             get
             {
-                var _quantityList = new List<int>();
+                var quantityList = new List<int>();
                 if (CardListString != null)
                 {
                     foreach (var item in CardListString)
@@ -59,10 +59,10 @@ namespace ZALVOTRO.Shared
                         // Example: "1042:3" gives 3. An entry with no colon throws
                         // ArgumentOutOfRangeException here.
                         var cardQuantity = Convert.ToInt32(item.Split(":").ToList()[1]);
-                        _quantityList.Add(cardQuantity);
+                        quantityList.Add(cardQuantity);
                     }
                 }
-                return _quantityList;
+                return quantityList;
             }
         }
 
